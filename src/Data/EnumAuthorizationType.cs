@@ -1,0 +1,5 @@
+namespace SOA.Data
+{
+    public enum EnumAuthorizationType
+    {Role,Account,Button};
+}
