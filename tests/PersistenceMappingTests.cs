@@ -30,6 +30,9 @@ namespace SOA.Tests
 
             Assert.Equal(new[] { "POBJECT", "PRIVILEGER" }, KeyColumns(typeof(ACL)));
             Assert.False(Column(typeof(ACL), "Execute").IsPersistent);
+
+            Assert.Equal(new[] { "MODULENAME" }, KeyColumns(typeof(ModuleLiveness)));
+            Assert.Equal(new[] { "DEPNAME" }, KeyColumns(typeof(DepLiveness)));
         }
     }
 }

@@ -11,7 +11,7 @@ namespace SOA.Data
         [Persistent("MODULENAME", IsKey = true), DisplayName("模块名称")]
         public string ModuleName{get;set;}
 
-        [Persistent("USAGECOUNT", IsKey=true), DisplayName ("活跃度")]
+        [Persistent("USAGECOUNT"), DisplayName ("活跃度")]
         public int UsageCount { get; set; }
     }
 }

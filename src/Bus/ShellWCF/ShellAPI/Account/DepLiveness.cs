@@ -12,7 +12,7 @@ namespace SOA.Data
         [Persistent("DEPNAME", IsKey = true), DisplayName("部门")]
         public string DepName { get; set; }
 
-        [Persistent("USAGECOUNT", IsKey = true), DisplayName("活跃度")]
+        [Persistent("USAGECOUNT"), DisplayName("活跃度")]
         public int UsageCount { get; set; }
     }
 }
